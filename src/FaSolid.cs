@@ -206,11 +206,6 @@ public enum FaSolid
 	ArrowRotateRight = 84,
 	[FontAwesome(IconStyle.Solid, "arrow-rotate-right")]
 	ArrowRightRotate = 85,
-	/// <summary>
-	/// The numbered battery aliases follow their keys, not a percentage. Battery0 is empty,
-	/// Battery2 is quarter, Battery3 is half, Battery4 is three-quarters and Battery5 is full.
-	/// There is no Battery1.
-	/// </summary>
 	[FontAwesome(IconStyle.Solid, "arrow-rotate-right")]
 	ArrowRotateForward = 86,
 	[FontAwesome(IconStyle.Solid, "arrow-rotate-right")]
@@ -403,6 +398,11 @@ public enum FaSolid
 	Bathtub = 180,
 	[FontAwesome(IconStyle.Solid, "battery-empty")]
 	BatteryEmpty = 181,
+	/// <summary>
+	/// The numbered battery aliases follow their keys, not a percentage. Battery0 is empty,
+	/// Battery2 is quarter, Battery3 is half, Battery4 is three-quarters and Battery5 is full.
+	/// There is no Battery1.
+	/// </summary>
 	[FontAwesome(IconStyle.Solid, "battery-empty")]
 	Battery0 = 182,
 	[FontAwesome(IconStyle.Solid, "battery-full")]
@@ -3958,8 +3958,9 @@ public enum FaSolid
 	[FontAwesome(IconStyle.Solid, "xmark")]
 	Xmark = 1937,
 	/// <summary>
-	/// Five members share "xmark", the widest alias group in the catalogue alongside yen-sign and
-	/// shekel-sign. Remove and Close name this glyph, not any action.
+	/// Five members share "xmark", the widest alias group in the catalogue alongside yen-sign,
+	/// shekel-sign, arrow-rotate-left and building-columns. Remove and Close name this glyph, not
+	/// any action.
 	/// </summary>
 	[FontAwesome(IconStyle.Solid, "xmark")]
 	Close = 1938,
